@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class ReklamScript : MonoBehaviour
+{
+    public static bool testModu;
+}
