@@ -25,8 +25,9 @@ public class ScriptTests
         for (int i = 0; i < 50; i++)
         {
             Program.Awake(new MediationCreate());
-            seen[PlayerPrefs.GetInt("TestReklamAktifMi")] = true;
-            Assert.Equal(PlayerPrefs.GetInt("TestReklamAktifMi") == 1, ReklamScript.testModu);
+            int mode = PlayerPrefs.GetInt("TestReklamAktifMi");
+            seen[mode] = true;
+            Assert.Equal(mode == 1, ReklamScript.testModu);
         }
         Assert.Equal(new[] { true, true }, seen);
     }
