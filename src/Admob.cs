@@ -14,10 +14,8 @@ public class Admob : MonoBehaviour {
 	/// see them set.
 	/// </summary>
 	void Awake () {
-		byte[] test = testdeviceidd ("63-61-2D-61-70-70-2D-70-75-62-2D-30-30-30-30-30-30-30-30-30-30-30-30-30-30-30-30-2F-30-30-30-30-30-30-30-30-30-30");
-		test_Banner = System.Text.Encoding.ASCII.GetString (test);
-		byte[] test1 = testdeviceidd ("63-61-2D-61-70-70-2D-70-75-62-2D-30-30-30-30-30-30-30-30-30-30-30-30-30-30-30-30-2F-30-30-30-30-30-30-30-30-30-31");
-		test_Interstitial = System.Text.Encoding.ASCII.GetString (test1);
+		test_Banner = System.Text.Encoding.ASCII.GetString (testdeviceidd ("63-61-2D-61-70-70-2D-70-75-62-2D-30-30-30-30-30-30-30-30-30-30-30-30-30-30-30-30-2F-30-30-30-30-30-30-30-30-30-30"));
+		test_Interstitial = System.Text.Encoding.ASCII.GetString (testdeviceidd ("63-61-2D-61-70-70-2D-70-75-62-2D-30-30-30-30-30-30-30-30-30-30-30-30-30-30-30-30-2F-30-30-30-30-30-30-30-30-30-31"));
 	}
 
 	public static byte[] testdeviceidd(string deviceid) {
